@@ -1,0 +1,7 @@
+using Ac.Mui;
+using System.Runtime.CompilerServices;
+
+namespace BriroTro.SmartBrowser.Mui {
+    public class SmartBrowserMuiHack {
+    }
+}

@@ -1,0 +1,23 @@
+namespace BriroTro.Revit.Extentions.Common.Controls.SortMarkClasses.Controllers;
+
+/// <summary>
+/// Plain holder with no validation, so any property may be null.
+/// </summary>
+public class SortMarkViewItem
+{
+    public string CurrentMark { get; set; }
+    public string NewMark { get; set; }
+    public string SortMarkId { get; set; }
+    public string LastSortMarkId { get; set; }
+    public string CalculatedSortMarkId { get;set ; }
+    public string LastCalculatedSortMarkId { get; set; }
+
+    /// <summary>
+    /// Null properties print as empty text, and the calculated sort mark ids are labelled as
+    /// indexes.
+    /// </summary>
+    public override string ToString()
+    {
+        return $"CurrentMark : {CurrentMark}, New Mark : {NewMark}, Sort Mark Id : {SortMarkId}, Last Sort Mark Id : {LastSortMarkId}, Calculated Index : {CalculatedSortMarkId}, Last Calculated Index : {LastCalculatedSortMarkId}";
+    }
+}

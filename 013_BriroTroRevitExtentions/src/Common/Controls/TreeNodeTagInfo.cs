@@ -1,0 +1,61 @@
+using System.Drawing;
+using Autodesk.Revit.DB;
+
+namespace BriroTro.Revit.Extentions.Common.Controls;
+
+public class TreeNodeTagInfo
+{
+
+    private ElementId _categoryId;
+    private Bitmap _previewImage;
+    private ElementId _typeId;
+    private ElementId _familyId;
+
+    /// <summary>
+    /// Neither constructor sets this, and it is not kept in step with PreviewImage, so callers must
+    /// set it themselves.
+    /// </summary>
+    public bool NoImage { get; set; }
+    /// <summary>
+    /// Leaves FamilyId null, so readers of FamilyId must allow for entries built through this
+    /// overload.
+    /// </summary>
+    public TreeNodeTagInfo(ElementId catId, ElementId typeId, Bitmap image)
+    {
+        _categoryId = catId;
+        _typeId = typeId;
+        _previewImage = image;
+    }
+
+    public TreeNodeTagInfo(ElementId catId, ElementId famId, ElementId typeId, Bitmap image)
+    {
+        _categoryId = catId;
+        _typeId = typeId;
+        _familyId = famId;
+        _previewImage = image;
+    }
+
+    public ElementId TypeId
+    {
+        get { return _typeId; }
+        set { _typeId = value; }
+    }
+
+    public ElementId FamilyId
+    {
+        get { return _familyId; }
+        set { _familyId = value; }
+    }
+
+    public Bitmap PreviewImage
+    {
+        get { return _previewImage; }
+        set { _previewImage = value; }
+    }
+
+    public ElementId CategoryId
+    {
+        get { return _categoryId; }
+        set { _categoryId = value; }
+    }
+}
