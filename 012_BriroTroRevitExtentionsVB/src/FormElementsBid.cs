@@ -1,25 +1,10 @@
-using Autodesk.Revit.DB;
-using Autodesk.Revit.DB.Architecture;
-using Autodesk.Revit.DB.Electrical;
-using Autodesk.Revit.DB.Structure;
-using BriroTro.Mui.Taskdialog;
 using BriroTro.Revit.Extentions;
-using BriroTro.Extentions;
-using BriroTro.Utilities;
-using BriroTro.Geometry;
-using BriroTro.Revit.Utilities;
-using BriroTro.Revit.UnitUtilities;
-using Document = Autodesk.Revit.DB.Document;
 using Object = System.Object;
-using View = Autodesk.Revit.DB.View;
 
 using Microsoft.VisualBasic;
 using System;
 using System.Windows.Forms;
 using System.Windows;
-using BriroTro.Revit.UI;
-using BriroTro.Utilities.Unstable;
-using BriroTro.MepUtils;
 
 namespace BriroTro.Revit.Extentions.VB
 {

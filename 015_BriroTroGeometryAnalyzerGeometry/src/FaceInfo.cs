@@ -1,0 +1,4 @@
+namespace BriroTro.GeometryAnalyzer.Models;
+
+public class FaceInfo {
+}

@@ -1,0 +1,4 @@
+namespace BriroTro.ElementExtentions.StorageClasses.CNC.DataClasses {
+    public enum CncCommand {
+    }
+}
