@@ -59,3 +59,10 @@ public class FilteredElementCollector(Document document)
 }
 
 public class View(Document document) : Element(document);
+
+public class FamilySymbol(Document document) : Element(document);
+
+public enum StorageType
+{
+    Integer
+}

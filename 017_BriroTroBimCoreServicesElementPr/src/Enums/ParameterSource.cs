@@ -1,0 +1,7 @@
+namespace BriroTro.BimCore.Enums
+{
+    public enum ParameterSource
+    {
+        SystemParameter
+    }
+}
