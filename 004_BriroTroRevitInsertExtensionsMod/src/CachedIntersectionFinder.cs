@@ -1,4 +1,3 @@
-using Autodesk.Revit.Attributes;
 using Autodesk.Revit.DB;
 using BriroTro.Revit.InsertExtensions.Model.Base;
 using BriroTro.Revit.InsertExtensions.Searching.ElementSearchers;

@@ -66,3 +66,26 @@ public enum StorageType
 {
     Integer
 }
+
+public class DimensionType(Document document) : Element(document);
+
+public class IndependentTag(Document document) : Element(document);
+
+public class Dimension(Document document, View view, ReferenceArray references) : Element(document)
+{
+    public View View => view;
+
+    public DimensionType DimensionType { get; set; }
+
+    public ReferenceArray References => references;
+}
+
+/// <summary>
+/// Points at the element that a dimension measures.
+/// </summary>
+public class Reference(Element element)
+{
+    public ElementId ElementId => element.Id;
+}
+
+public class ReferenceArray : List<Reference>;

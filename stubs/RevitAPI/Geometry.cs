@@ -42,3 +42,10 @@ public class Line : Curve
     public override XYZ GetEndPoint(int index) =>
         index is 0 or 1 ? _ends[index] : throw new ArgumentOutOfRangeException(nameof(index));
 }
+
+public class Plane;
+
+public class Transform
+{
+    public static Transform Identity => new Transform();
+}
