@@ -1,0 +1,8 @@
+using System.Windows.Controls;
+
+namespace BriroTro.Wpf.Styles.CustomTemplates.IconButtons
+{
+    public class IconButtonTransparent : Button
+    {
+    }
+}

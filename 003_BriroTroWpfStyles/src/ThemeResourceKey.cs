@@ -1,0 +1,6 @@
+namespace BriroTro.Wpf.Styles
+{
+    internal enum ThemeResourceKey
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace BriroTro.Wpf.Styles
+{
+    internal enum ThemeType
+    {
+        Light,
+        Dark
+    }
+}

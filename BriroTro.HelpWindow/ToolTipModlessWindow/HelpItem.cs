@@ -1,0 +1,3 @@
+namespace BriroTro.HelpWindow.ToolTipModlessWindow;
+
+public class HelpItem;

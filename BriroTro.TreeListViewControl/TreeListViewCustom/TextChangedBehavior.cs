@@ -1,0 +1,3 @@
+namespace BriroTro.TreeListViewControl.TreeListViewCustom;
+
+public class TextChangedBehavior;
