@@ -1,7 +1,5 @@
-using BriroTro.CncUtils.Model.FileNamimg.Infos;
 using BriroTro.CncUtils.Model.FileNamimg.Providers;
 using BriroTro.Revit.FramingExtensions4D;
-using BriroTro.Revit.Extentions.FramingExtensionsCrossFramingData;
 using Autodesk.Revit.DB;
 
 namespace BriroTro.CncWood.Service.CncDataFormat

@@ -6,11 +6,7 @@ using BriroTro.GeometryAnalyzer.GeometryParsers.BrickParsers;
 using BriroTro.Common.ValueProviders.Interfaces;
 using FramingToCNC_App.BTLx_Creation;
 using BTLxXml;
-using BriroTro.Bim;
-using BriroTro.ElementUtils;
 using BriroTro.CncUtils.Parsers;
-using Autodesk.Revit.DB.Structure;
-using BriroTro.Revit.FramingExtensions4D.Framing.Properties;
 using Autodesk.Revit.DB;
 using CncWood.CncUtils;
 

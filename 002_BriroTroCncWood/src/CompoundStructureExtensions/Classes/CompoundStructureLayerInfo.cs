@@ -1,0 +1,5 @@
+namespace BriroTro.CompoundStructureExtensions.Classes;
+
+public class CompoundStructureLayerInfo
+{
+}

@@ -1,0 +1,8 @@
+using BriroTro.Wpf.Extensions.Base;
+
+namespace BriroTro.CncWood.ExporterConfiguration.ExportConfigMapping
+{
+    public class ExportConfigMappingViewModel : ViewModelBase
+    {
+    }
+}

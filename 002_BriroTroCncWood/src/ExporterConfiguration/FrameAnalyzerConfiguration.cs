@@ -1,0 +1,6 @@
+namespace BriroTro.CncWood.ExporterConfiguration
+{
+    public class FrameAnalyzerConfiguration
+    {
+    }
+}

@@ -1,0 +1,5 @@
+namespace BriroTro.Revit.FramingExtensions4D.Classes.Selection;
+
+public class WallAndFrames
+{
+}

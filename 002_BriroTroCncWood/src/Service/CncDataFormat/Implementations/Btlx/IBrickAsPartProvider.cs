@@ -1,0 +1,5 @@
+namespace BriroTro.CncWood.Service.CncDataFormat.Implementations.Btlx;
+
+public interface IBrickAsPartProvider
+{
+}

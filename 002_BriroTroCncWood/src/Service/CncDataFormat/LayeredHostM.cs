@@ -1,0 +1,6 @@
+namespace BriroTro.CncWood.Service.CncDataFormat
+{
+    public class LayeredHostM
+    {
+    }
+}

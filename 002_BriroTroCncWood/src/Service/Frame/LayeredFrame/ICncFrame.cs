@@ -1,0 +1,5 @@
+namespace BriroTro.CncWood.Service.Frame.LayeredFrame;
+
+public interface ICncFrame
+{
+}

@@ -1,0 +1,5 @@
+namespace BriroTro.CncWood.Service.Frame.LayeredFrame.Parsed;
+
+public interface IParsedLayer
+{
+}

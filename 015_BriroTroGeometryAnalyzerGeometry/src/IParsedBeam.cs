@@ -1,0 +1,4 @@
+namespace BriroTro.GeometryAnalyzer.GeometryParsers.BeamParsers.Interfaces;
+
+public interface IParsedBeam : IParsedElement {
+}

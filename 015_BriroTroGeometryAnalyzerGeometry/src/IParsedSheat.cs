@@ -1,0 +1,4 @@
+namespace BriroTro.GeometryAnalyzer.GeometryParsers.PartParsers;
+
+public interface IParsedSheat {
+}
