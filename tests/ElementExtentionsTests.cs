@@ -1,5 +1,6 @@
 using Autodesk.Revit.DB;
 using BriroTro.ElementExtentions.StorageClasses;
+using BriroTro.ElementExtentions.StorageClasses.CNC.DataClasses;
 using Xunit;
 
 namespace BriroTro.Tests;
@@ -31,5 +32,21 @@ public class ElementExtentionsTests
         data.Delete(new Element(doc));
 
         Assert.Equal([item], data.Items);
+    }
+
+    [Fact]
+    public void CncCommandInfoSettersTellABoundViewWhatChanged()
+    {
+        var info = new CncCommandInfo();
+        var changed = new System.Collections.Generic.List<string>();
+        info.PropertyChanged += (_, e) => changed.Add(e.PropertyName);
+
+        info.Command = default;
+        info.CommandCode = "C1";
+        info.DimensionFromStartEnd = 1;
+        info.CommandTolerance = 2;
+        info.CommandLength = 3;
+
+        Assert.Equal(["Command", "CommandCode", "DimensionFromStartEnd", "CommandTolerance", "CommandLength"], changed);
     }
 }

@@ -37,6 +37,7 @@ namespace BriroTro.ElementExtentions.StorageClasses.CNC.DataClasses {
 
             set {
                 command = value;
+                OnPropertyChanged(nameof(Command));
             }
         }
 
@@ -47,6 +48,7 @@ namespace BriroTro.ElementExtentions.StorageClasses.CNC.DataClasses {
 
             set {
                 commandCode = value;
+                OnPropertyChanged(nameof(CommandCode));
             }
         }
 
@@ -57,6 +59,7 @@ namespace BriroTro.ElementExtentions.StorageClasses.CNC.DataClasses {
 
             set {
                 dimensionFromStartEnd = value;
+                OnPropertyChanged(nameof(DimensionFromStartEnd));
             }
         }
 
@@ -67,6 +70,7 @@ namespace BriroTro.ElementExtentions.StorageClasses.CNC.DataClasses {
 
             set {
                 commandTolerance = value;
+                OnPropertyChanged(nameof(CommandTolerance));
             }
         }
 
@@ -76,11 +80,16 @@ namespace BriroTro.ElementExtentions.StorageClasses.CNC.DataClasses {
             }
             set {
                 commandLength = value;
+                OnPropertyChanged(nameof(CommandLength));
             }
         }
 
 
 
         public event PropertyChangedEventHandler PropertyChanged;
+
+        private void OnPropertyChanged(string propertyName) {
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
+        }
     }
 }
