@@ -37,10 +37,10 @@ namespace BriroTro.BimTreeCore.UI.Grouping
             viewModel.Close-= CloseView;
             viewModel.CloseView(true);
         }
-        public void CloseView(bool b)
+        public void CloseView(bool dialogResult)
         {
             // WPF throws here unless the window was opened with ShowDialog.
-            DialogResult = b;
+            DialogResult = dialogResult;
             var viewModel=((ViewModelBase)DataContext);
             viewModel.Close-= CloseView;
             Close();

@@ -38,10 +38,10 @@ namespace BriroTro.BimTreeCore.UI.ParametersSelection
             viewModel.Close -= CloseView;
             viewModel.CloseView(true);
         }
-        public void CloseView(bool b)
+        public void CloseView(bool dialogResult)
         {
             // Only valid for a window shown with ShowDialog; WPF throws otherwise.
-            DialogResult = b;
+            DialogResult = dialogResult;
             var viewModel = ((ViewModelBase)DataContext);
             viewModel.Close -= CloseView;
             Close();

@@ -26,10 +26,10 @@ namespace BriroTro.CncWood.ExporterConfiguration.ExportConfigMapping
             this.Loaded -= MainView_Loaded;
         }
 
-        private void CloseView(bool b)
+        private void CloseView(bool dialogResult)
         {
             // This becomes ShowDialog's return value for the caller.
-            DialogResult = b;
+            DialogResult = dialogResult;
             ((ViewModelBase)DataContext).Close -= CloseView;
             Close();
         }

@@ -22,10 +22,10 @@ namespace BriroTro.CncWood.ExporterConfiguration.ExportConfigMapping
             // Detached so ViewLoaded runs only once.
             this.Loaded -= MainView_Loaded;
         }
-        public void CloseView(bool b)
+        public void CloseView(bool dialogResult)
         {
             // Becomes the value ShowDialog returns.
-            DialogResult = b;
+            DialogResult = dialogResult;
             ((ViewModelBase)DataContext).Close -= CloseView;
             Close();
         }

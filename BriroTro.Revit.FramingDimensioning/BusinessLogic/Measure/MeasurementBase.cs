@@ -26,7 +26,7 @@ namespace BriroTro.Revit.FramingDimensioning.BusinessLogic.Measure
 
         public virtual XYZ Direction { get; set; }
 
-        public BriroTro.Revit.FramingDimensioning.BusinessLogic.Measure.Enums.MeasurementCategory MeasurementCategoryType { get; set; }
+        public MeasurementCategory MeasurementCategoryType { get; set; }
 
 
         public string Tag { get; set; }

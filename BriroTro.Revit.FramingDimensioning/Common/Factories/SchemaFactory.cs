@@ -32,18 +32,18 @@ namespace BriroTro.Revit.FramingDimensioning.Common.Factories
         {
             // Public read and write levels let any add-in read and overwrite data stored under
             // this schema.
-            SchemaBuilder b = new SchemaBuilder(id)
+            SchemaBuilder builder = new SchemaBuilder(id)
                 .SetReadAccessLevel(AccessLevel.Public)
                 .SetWriteAccessLevel(AccessLevel.Public)
                 .SetSchemaName(_name);
             // The field is always named "name", whatever the schema name, with Guid keys and T
             // values; readers must use this field name and the same T.
-            b.AddMapField(
+            builder.AddMapField(
                     "name",
                     typeof(Guid),
                     typeof(T));
 
-            return b.Finish();
+            return builder.Finish();
         }
     }
 }
